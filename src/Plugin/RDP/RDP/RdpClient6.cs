@@ -8,6 +8,7 @@ namespace Plugin.RDP.RDP
     internal partial class RdpClient6 : AxMsRdpClient6NotSafeForScripting
     {
         private const int WM_MOUSEACTIVATE = 0x21;
+        private readonly RdpClient _parent;
 
         public RdpClient6(RdpClient parent, UserControl form)
         {
